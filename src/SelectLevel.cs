@@ -679,11 +679,11 @@ public class SelectLevel : MonoBehaviour
 		GUILayout.FlexibleSpace();
 
 		if (PlayerPrefs.GetInt ("Level") > 41) {
-			if (GUILayout.Button ("Level \n50", GUILayout.Height (140f), GUILayout.Width (138f)))
+			if (GUILayout.Button ("Level \n42", GUILayout.Height (140f), GUILayout.Width (138f)))
 			{
-				Application.LoadLevel ("Level_50");
+				Application.LoadLevel ("Level_42");
 			} 
-		} else if (PlayerPrefs.GetInt ("Level") < 50) {
+		} else if (PlayerPrefs.GetInt ("Level") < 42) {
 			GUILayout.Box (string.Empty, GUILayout.Height (140f), GUILayout.Width (138f));
 		}
 
@@ -695,23 +695,23 @@ public class SelectLevel : MonoBehaviour
 		GUILayout.BeginHorizontal ();
 		GUILayout.FlexibleSpace();
 
-		if (PlayerPrefs.GetInt ("Level") > 50) {
-			if (GUILayout.Button ("Level \n51", GUILayout.Height (140f), GUILayout.Width (138f)))
+		if (PlayerPrefs.GetInt ("Level") > 42) {
+			if (GUILayout.Button ("Level \n43", GUILayout.Height (140f), GUILayout.Width (138f)))
 			{
-				Application.LoadLevel ("Level_51");
+				Application.LoadLevel ("Level_43");
 			} 
-		} else if (PlayerPrefs.GetInt ("Level") < 51) {
+		} else if (PlayerPrefs.GetInt ("Level") < 43) {
 			GUILayout.Box (string.Empty, GUILayout.Height (140f), GUILayout.Width (138f));
 		}
 
 		GUILayout.FlexibleSpace();
 
-		if (PlayerPrefs.GetInt ("Level") > 51) {
-			if (GUILayout.Button ("Level \n52", GUILayout.Height (140f), GUILayout.Width (138f)))
+		if (PlayerPrefs.GetInt ("Level") > 43) {
+			if (GUILayout.Button ("Level \n44", GUILayout.Height (140f), GUILayout.Width (138f)))
 			{
-				Application.LoadLevel ("Level_52");
+				Application.LoadLevel ("Level_44");
 			} 
-		} else if (PlayerPrefs.GetInt ("Level") < 52) {
+		} else if (PlayerPrefs.GetInt ("Level") < 44) {
 			GUILayout.Box (string.Empty, GUILayout.Height (140f), GUILayout.Width (138f));
 		}
 
