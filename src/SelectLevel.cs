@@ -70,8 +70,9 @@ public class SelectLevel : MonoBehaviour
 			GUILayout.FlexibleSpace();
 		}
 
-		// The toggle spans the full screen width. Clicking it takes effect on the next OnGUI pass,
-		// so the layout and repaint events within a pass still see the same state.
+		// The toggle spans the full screen width. A click ends the current OnGUI pass at once, so
+		// the change takes effect on the next pass and the layout and repaint events within a pass
+		// still see the same state.
 		if (GUILayout.Button (showLeveltext, otherButton, GUILayout.Height (40f),GUILayout.Width (Screen.width)))
 		{
 			if (showLevel) {
@@ -81,7 +82,7 @@ public class SelectLevel : MonoBehaviour
 				showLevel = true;
 				showLeveltext = "Hide Level";
 			}	
-
+			GUIUtility.ExitGUI ();
 		}
 
 		// Only levels 1–4 sit inside this block. Every row after it is drawn no matter how

@@ -40,6 +40,18 @@ namespace UnityEngine
 		public static GUISkin skin { get; set; }
 	}
 
+	public sealed class ExitGUIException : Exception
+	{
+	}
+
+	public static class GUIUtility
+	{
+		public static void ExitGUI ()
+		{
+			throw new ExitGUIException ();
+		}
+	}
+
 	public static class Screen
 	{
 		public static int width { get { return 800; } }
@@ -228,7 +240,12 @@ namespace UnityEngine
 		public static string[] Frame (MonoBehaviour behaviour, string click = null)
 		{
 			GUILayout.BeginFrame (click);
-			Send (behaviour, "OnGUI");
+			try {
+				Send (behaviour, "OnGUI");
+			} catch (ExitGUIException) {
+				// Unity drops the rest of a pass that exits the GUI, then repaints with the new state.
+				return Frame (behaviour);
+			}
 			return GUILayout.EndFrame ();
 		}
 
